@@ -1,4 +1,3 @@
-using ErrorReporting;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,9 +6,6 @@ using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using MetroFramework;
-using MetroFramework.Components;
-using MetroFramework.Controls;
 using System.Net;
 using System.ServiceModel;
 using System.ServiceProcess;
@@ -206,7 +202,7 @@ namespace ServerAdminPanel
         /// Each tile keeps its settings under this folder in the user's roaming AppData, e.g.
         /// ...\ServerAdminPanel\Server3\serveraddress.txt and servername.txt.
         /// </summary>
-        string rootDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ServerAdminPanel";
+        public string rootDirectory = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\ServerAdminPanel";
 
         /// <summary>
         /// Index of the next banner row. LoadInitialAd and tmrSwitchAd_Tick both advance it, so the
