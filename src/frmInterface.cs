@@ -79,10 +79,11 @@ namespace ServerAdminPanel
         System.Threading.Timer threadTMR5;
         CPingIP pingIp = new CPingIP();
         /// <summary>
-        /// Holds the last ping result. All five timer callbacks write this one field from pool
-        /// threads, so read it only right after the call that set it.
+        /// Holds the last ping result. The five timer callbacks run on pool threads, so each
+        /// thread has its own copy and reads back only the result of its own ping.
         /// </summary>
-        public string value;
+        [ThreadStatic]
+        public static string value;
         public string value2;
 
         /// <summary>
@@ -261,14 +262,16 @@ namespace ServerAdminPanel
             {
                 String address = "http://checkip.dyndns.org";
                 System.Net.WebRequest request = System.Net.WebRequest.Create(address);
-                System.Net.WebResponse response = request.GetResponse();
-                System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream());
-                string trimmedString = stream.ReadToEnd().Trim();
-                string[] trimArray = trimmedString.Split(':');
-                string ipBodyString = trimArray[1].Substring(1);
-                string[] bodyArray = ipBodyString.Split('<');
-                string externalIpAddress = bodyArray[0];
-                return externalIpAddress;
+                using (System.Net.WebResponse response = request.GetResponse())
+                using (System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream()))
+                {
+                    string trimmedString = stream.ReadToEnd().Trim();
+                    string[] trimArray = trimmedString.Split(':');
+                    string ipBodyString = trimArray[1].Substring(1);
+                    string[] bodyArray = ipBodyString.Split('<');
+                    string externalIpAddress = bodyArray[0];
+                    return externalIpAddress;
+                }
             }
             catch
             {
@@ -306,7 +309,8 @@ namespace ServerAdminPanel
                 object o = dt.Rows[i][1];
                 webAddress = dt.Rows[i][2].ToString();
                 byte[] imageBt = (byte[])o;
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+                // The stream is left open: the image reads from it for as long as it is shown.
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
                 {
                     ms.Write(imageBt, 0, imageBt.Length);
                     nextImage = Image.FromStream(ms);
@@ -337,7 +341,8 @@ namespace ServerAdminPanel
                 object o = dt.Rows[i][1];
                 webAddress = dt.Rows[i][2].ToString();
                 byte[] imageBt = (byte[])o;
-                using (System.IO.MemoryStream ms = new System.IO.MemoryStream())
+                // The stream is left open: the image reads from it for as long as it is shown.
+                System.IO.MemoryStream ms = new System.IO.MemoryStream();
                 {
                     ms.Write(imageBt, 0, imageBt.Length);
                     nextImage = Image.FromStream(ms);
@@ -1943,9 +1948,11 @@ namespace ServerAdminPanel
             {
                 // For an unlinked tile this clears the address, name and caption on every pass,
                 // every 5 s. A tile is unlinked from disk state only through DeleteItems or at
-                // startup, not here.
+                // startup, not here. The flag is read again on the UI thread, so a tile linked
+                // after this pass read it keeps its link.
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server1) return;
                     server1 = false;
                     server1IpAddress = "";
                     server1ServerName = "";
@@ -1978,6 +1985,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server2) return;
                     server2 = false;
                     server2IpAddress = "";
                     server2ServerName = "";
@@ -2013,6 +2021,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server3) return;
                     server3 = false;
                     server3IpAddress = "";
                     server3ServerName = "";
@@ -2047,6 +2056,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server4) return;
                     server4 = false;
                     server4IpAddress = "";
                     server4ServerName = "";
@@ -2081,6 +2091,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server5) return;
                     server5 = false;
                     server5IpAddress = "";
                     server5ServerName = "";
@@ -2124,6 +2135,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server6) return;
                     server6 = false;
                     server6IpAddress = "";
                     server6ServerName = "";
@@ -2157,6 +2169,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server7) return;
                     server7 = false;
                     server7IpAddress = "";
                     server7ServerName = "";
@@ -2191,6 +2204,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server8) return;
                     server8 = false;
                     server8IpAddress = "";
                     server8ServerName = "";
@@ -2224,6 +2238,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server9) return;
                     server9 = false;
                     server9IpAddress = "";
                     server9ServerName = "";
@@ -2257,6 +2272,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server10) return;
                     server10 = false;
                     server10IpAddress = "";
                     server10ServerName = "";
@@ -2298,6 +2314,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server11) return;
                     server11 = false;
                     server11IpAddress = "";
                     server11ServerName = "";
@@ -2331,6 +2348,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server12) return;
                     server12 = false;
                     server12IpAddress = "";
                     server12ServerName = "";
@@ -2366,6 +2384,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server13) return;
                     server13 = false;
                     server13IpAddress = "";
                     server13ServerName = "";
@@ -2402,6 +2421,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server14) return;
                     server14 = false;
                     server14IpAddress = "";
                     server14ServerName = "";
@@ -2436,6 +2456,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server15) return;
                     server15 = false;
                     server15IpAddress = "";
                     server15ServerName = "";
@@ -2481,6 +2502,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server16) return;
                     server16 = false;
                     server16IpAddress = "";
                     server16ServerName = "";
@@ -2514,6 +2536,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server17) return;
                     server17 = false;
                     server17IpAddress = "";
                     server17ServerName = "";
@@ -2548,6 +2571,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server18) return;
                     server18 = false;
                     server18IpAddress = "";
                     server18ServerName = "";
@@ -2581,6 +2605,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server19) return;
                     server19 = false;
                     server19IpAddress = "";
                     server19ServerName = "";
@@ -2614,6 +2639,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server20) return;
                     server20 = false;
                     server20IpAddress = "";
                     server20ServerName = "";
@@ -2656,6 +2682,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server21) return;
                     server21 = false;
                     server21IpAddress = "";
                     server21ServerName = "";
@@ -2691,6 +2718,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server22) return;
                     server22 = false;
                     server22IpAddress = "";
                     server22ServerName = "";
@@ -2726,6 +2754,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server23) return;
                     server23 = false;
                     server23IpAddress = "";
                     server23ServerName = "";
@@ -2760,6 +2789,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server24) return;
                     server24 = false;
                     server24IpAddress = "";
                     server24ServerName = "";
@@ -2797,6 +2827,7 @@ namespace ServerAdminPanel
             {
                 this.Invoke((MethodInvoker)(() =>
                 {
+                    if (server25) return;
                     server25 = false;
                     server25IpAddress = "";
                     server25ServerName = "";
