@@ -209,7 +209,7 @@ namespace ServerAdminPanel
         /// Index of the next banner row. LoadInitialAd and tmrSwitchAd_Tick both advance it, so the
         /// constructor shows row 0 and the first tick shows row 1.
         /// </summary>
-        int i = 0;
+        int adIndex = 0;
 
 
         /// <summary>
@@ -291,23 +291,23 @@ namespace ServerAdminPanel
         }
         private void LoadInitialAd()
         {
-            // Shows the banner at index i and advances i. Rows 0..n-1 are shown in turn. When i
-            // reaches n it wraps to 0, e.g. with 3 rows: 0, 1, 2, 0, ...
+            // Shows the banner at index adIndex and advances adIndex. Rows 0..n-1 are shown in
+            // turn. When adIndex reaches n it wraps to 0, e.g. with 3 rows: 0, 1, 2, 0, ...
             try
             {
                 Image nextImage = null;
-                // The wrap is checked before reading, so i can equal the row count between calls
-                // without faulting. With an empty table the read throws and the catch leaves the
-                // banner unchanged.
-                if (i == dt.Rows.Count)
+                // The wrap is checked before reading, so adIndex can equal the row count between
+                // calls without faulting. With an empty table the read throws and the catch leaves
+                // the banner unchanged.
+                if (adIndex == dt.Rows.Count)
                 {
-                    i = 0;
+                    adIndex = 0;
                 }
 
                 // A null or non-byte[] value in column 1 fails the cast and is swallowed. The link
                 // in webAddress has already been replaced by then.
-                object o = dt.Rows[i][1];
-                webAddress = dt.Rows[i][2].ToString();
+                object o = dt.Rows[adIndex][1];
+                webAddress = dt.Rows[adIndex][2].ToString();
                 byte[] imageBt = (byte[])o;
                 // The stream is left open: the image reads from it for as long as it is shown.
                 System.IO.MemoryStream ms = new System.IO.MemoryStream();
@@ -315,9 +315,9 @@ namespace ServerAdminPanel
                     ms.Write(imageBt, 0, imageBt.Length);
                     nextImage = Image.FromStream(ms);
                     picAd.BackgroundImage = nextImage;
-                    // i only advances after a successful decode, so a row that fails keeps i in
-                    // place and the same row is tried again on the next tick.
-                    i = i + 1;
+                    // adIndex only advances after a successful decode, so a row that fails keeps
+                    // adIndex in place and the same row is tried again on the next tick.
+                    adIndex = adIndex + 1;
                 }
             }
             catch
@@ -333,13 +333,13 @@ namespace ServerAdminPanel
             try
             {
                 Image nextImage = null;
-                if (i == dt.Rows.Count)
+                if (adIndex == dt.Rows.Count)
                 {
-                    i = 0;
+                    adIndex = 0;
                 }
 
-                object o = dt.Rows[i][1];
-                webAddress = dt.Rows[i][2].ToString();
+                object o = dt.Rows[adIndex][1];
+                webAddress = dt.Rows[adIndex][2].ToString();
                 byte[] imageBt = (byte[])o;
                 // The stream is left open: the image reads from it for as long as it is shown.
                 System.IO.MemoryStream ms = new System.IO.MemoryStream();
@@ -347,7 +347,7 @@ namespace ServerAdminPanel
                     ms.Write(imageBt, 0, imageBt.Length);
                     nextImage = Image.FromStream(ms);
                     picAd.BackgroundImage = nextImage;
-                    i = i + 1;
+                    adIndex = adIndex + 1;
                 }
             }
             catch
